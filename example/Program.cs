@@ -1,0 +1,11 @@
+#:project ../src/Projects/Caliburn.Microsoft/SilverlightApplication4/PictureAlbums/PictureAlbums/PictureAlbums.csproj
+using System.ComponentModel.Composition.Hosting;
+using PictureViewer.Common;
+
+var container = new CompositionContainer(new DirectoryCatalog(AppContext.BaseDirectory, "PictureAlbums.dll"));
+foreach (var album in container.GetExportedValues<PhotoAlbum>()) {
+    Console.WriteLine(album.Name);
+    foreach (var photo in album.Pictures) {
+        Console.WriteLine($"    {photo.Name}  {photo.Image.UriSource}");
+    }
+}
