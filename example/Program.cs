@@ -1,4 +1,4 @@
-#:project ../src/Projects/Caliburn.Microsoft/SilverlightApplication4/PictureAlbums/PictureAlbums/PictureAlbums.csproj
+#:project ../src/PictureAlbums/PictureAlbums.csproj
 using System.ComponentModel.Composition.Hosting;
 using PictureViewer.Common;
 
